@@ -18,14 +18,12 @@ namespace WpfApplication1
         private void Report_DropDownOpened(object sender, RoutedEventArgs e)
         {
             // An empty menu has no first entry to focus.
-            bool flag = this.ReportMenu.Items.Count > 0;
-            if (flag)
+            if (this.ReportMenu.Items.Count > 0)
             {
                 // ContainerFromIndex returns null if the item container for index 0 hasn't been
                 // generated yet, so the cast result is checked before focusing.
                 RadMenuItem radMenuItem = this.ReportMenu.ItemContainerGenerator.ContainerFromIndex(0) as RadMenuItem;
-                bool flag2 = radMenuItem != null;
-                if (flag2)
+                if (radMenuItem != null)
                 {
                     radMenuItem.Focus();
                 }
